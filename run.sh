@@ -52,6 +52,7 @@ http {
     server {
         listen 127.0.0.1:$PORT;
         root $ROOT/src;
+        charset utf-8;  # Mono names no charset; the pages are UTF-8, as ASP.NET sends them
         location / {
             include /etc/nginx/fastcgi_params;
             fastcgi_param SCRIPT_FILENAME \$document_root\$fastcgi_script_name;

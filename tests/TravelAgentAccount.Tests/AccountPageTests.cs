@@ -72,6 +72,7 @@ namespace TravelAgentAccount.Tests
             Assert.Equal("2", Count(html, "spcount1"));
             Assert.Equal("1", Count(html, "spcount2"));
             Assert.Contains("Welcome to your travel agent account</h3>", html);
+            Assert.Contains("<li><b>\u00bb Pending Request</b> \u2013 the booking requests", html);
         }
 
         [Theory]

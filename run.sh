@@ -8,7 +8,6 @@ RUN=$ROOT/.run
 PORT=${PORT:-8080}
 FASTCGI_PORT=${FASTCGI_PORT:-9001}
 export TRAVELAGENT_SITE=http://127.0.0.1:$PORT/ TRAVELAGENT_MAIL=$RUN/mail
-export MONO_IOMAP=all
 
 case "${1:-}" in start|test) ;; *) echo "usage: $0 start|test" >&2; exit 2 ;; esac
 
@@ -19,13 +18,12 @@ if ! pg_lsclusters -h | grep -q '^15 *main .*online'; then
     pg_started=1
 fi
 as_postgres() { runuser -u postgres -- psql -q -v ON_ERROR_STOP=1 -c "$1"; }
-as_postgres "select 1" >/dev/null
 [ -n "$(runuser -u postgres -- psql -tAc "select 1 from pg_roles where rolname='hotel'")" ] ||
     as_postgres "create role hotel login password 'hotel'"
 [ -n "$(runuser -u postgres -- psql -tAc "select 1 from pg_database where datname='hotel'")" ] ||
     as_postgres "create database hotel owner hotel"
 export PGHOST=localhost PGPORT=5432 PGDATABASE=hotel PGUSER=hotel PGPASSWORD=hotel
-psql -q -v ON_ERROR_STOP=1 -f db/schema.sql -f db/sample.sql
+PGOPTIONS="-c client_min_messages=warning" psql -q -v ON_ERROR_STOP=1 -f db/schema.sql -f db/sample.sql
 
 # The site's bin assembly, and the mail settings of this run.
 dotnet build -nologo -v q src/TravelAgentAccount.csproj

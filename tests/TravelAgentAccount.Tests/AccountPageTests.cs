@@ -129,8 +129,7 @@ namespace TravelAgentAccount.Tests
             Assert.Equal("India", form["ddl_Country"]);
             Assert.Equal("Jaipur", form["drCity"]);
             Assert.Equal("9414011111", form["txtcontactno"]);
-            var email = Regex.Matches(html, "<input" + Browser.AttributeList + "/?>").Cast<Match>()
-                .Select(m => Browser.Attributes(m.Groups[1].Value)).Single(a => a.ContainsKey("name") && a["name"] == "txtEmail");
+            var email = Browser.Inputs(html).Single(a => a.ContainsKey("name") && a["name"] == "txtEmail");
             Assert.Equal("T-edit@example.com", email["value"]);
             Assert.Equal("disabled", email["disabled"]);
         }

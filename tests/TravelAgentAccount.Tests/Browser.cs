@@ -23,7 +23,7 @@ namespace TravelAgentAccount.Tests
 
         public string Get(string path)
         {
-            return Send(path, new HttpRequestMessage(HttpMethod.Get, Site + path));
+            return Send(new HttpRequestMessage(HttpMethod.Get, Site + path));
         }
 
         /// <summary>Posts the current page's form back, as __doPostBack(target, argument) does.</summary>
@@ -35,7 +35,7 @@ namespace TravelAgentAccount.Tests
             for (int i = 0; i < fields.Length; i += 2)
                 form[fields[i]] = fields[i + 1];
             string action = HttpUtility.HtmlDecode(Regex.Match(Html, "<form [^>]*action=\"([^\"]*)\"").Groups[1].Value);
-            return Send(action, new HttpRequestMessage(HttpMethod.Post, Site + action) { Content = new FormUrlEncodedContent(form) });
+            return Send(new HttpRequestMessage(HttpMethod.Post, Site + action) { Content = new FormUrlEncodedContent(form) });
         }
 
         /// <summary>Signs in at the sign-in form that the account page opens.</summary>
@@ -45,25 +45,24 @@ namespace TravelAgentAccount.Tests
             return PostBack("", "", "txtUserID", agent, "txtPassword", password, "btnLogin", "Sign In");
         }
 
-        private string Send(string path, HttpRequestMessage request)
+        private string Send(HttpRequestMessage request)
         {
             Response = client.SendAsync(request).Result;
             Html = Response.Content.ReadAsStringAsync().Result;
             if ((int)Response.StatusCode >= 400)
-                throw new InvalidOperationException(path + " answered " + Response.StatusCode + ": " + Html);
+                throw new InvalidOperationException(request.RequestUri + " answered " + Response.StatusCode + ": " + Html);
             return Html;
         }
 
         /// <summary>A tag's attributes; their quoted values may hold a '>'.</summary>
-        public const string AttributeList = "((?:\\s+[\\w-]+(?:=\"[^\"]*\")?)*)\\s*";
+        private const string AttributeList = "((?:\\s+[\\w-]+(?:=\"[^\"]*\")?)*)\\s*";
 
         /// <summary>What a browser posts of a form: its enabled fields, submit buttons left out.</summary>
         public static Dictionary<string, string> FormFields(string html)
         {
             Dictionary<string, string> form = new Dictionary<string, string>();
-            foreach (Match input in Regex.Matches(html, "<input" + AttributeList + "/?>"))
+            foreach (Dictionary<string, string> a in Inputs(html))
             {
-                Dictionary<string, string> a = Attributes(input.Groups[1].Value);
                 if (a.ContainsKey("name") && !a.ContainsKey("disabled") && !(a.ContainsKey("type") && a["type"] == "submit"))
                     form[a["name"]] = a.ContainsKey("value") ? a["value"] : "";
             }
@@ -72,6 +71,13 @@ namespace TravelAgentAccount.Tests
             foreach (Match select in Regex.Matches(html, "<select" + AttributeList + ">(.*?)</select>", RegexOptions.Singleline))
                 form[Attributes(select.Groups[1].Value)["name"]] = Selected(select.Groups[2].Value);
             return form;
+        }
+
+        /// <summary>The attributes of each input of the page.</summary>
+        public static IEnumerable<Dictionary<string, string>> Inputs(string html)
+        {
+            foreach (Match input in Regex.Matches(html, "<input" + AttributeList + "/?>"))
+                yield return Attributes(input.Groups[1].Value);
         }
 
         /// <summary>The value of a select's chosen option, or of its first.</summary>

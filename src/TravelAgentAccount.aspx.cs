@@ -65,6 +65,10 @@ public partial class TravelAgentAccount : System.Web.UI.Page
     }
     protected void GV_BookingReq_PageIndexChanging(object sender, GridViewPageEventArgs e)
     {
+        if (Session["UserName"] == null)
+        {
+            return;
+        }
         GV_BookingReq.PageIndex = e.NewPageIndex;
         ShowPendingBooking();
     }
@@ -100,6 +104,10 @@ public partial class TravelAgentAccount : System.Web.UI.Page
     }
     protected void GV_BookingReqCon_PageIndexChanging(object sender, GridViewPageEventArgs e)
     {
+        if (Session["UserName"] == null)
+        {
+            return;
+        }
         GV_BookingReqCon.PageIndex = e.NewPageIndex;
         ShowPendingBookingCon();
     }
@@ -121,8 +129,12 @@ public partial class TravelAgentAccount : System.Web.UI.Page
             txtcontactno.Text = ds.Tables[0].Rows[0]["ContactNo"].ToString();
             ds.Dispose();
         }
-        catch
-        { }
+        catch (Exception ex)
+        {
+            MultiView1.ActiveViewIndex = -1;
+            lbl_msg.Text = ex.Message;
+            DataClass.SendErrorMail("Hotel_Error(TravelAgentAccount.aspx/LinkButton4_Click)", ex.Message.ToString());
+        }
     }
     protected void ddl_Country_SelectedIndexChanged(object sender, EventArgs e)
     {
@@ -131,6 +143,10 @@ public partial class TravelAgentAccount : System.Web.UI.Page
 
     protected void btnUpdate_Click(object sender, EventArgs e)
     {
+        if (Session["UserName"] == null)
+        {
+            return;
+        }
         string Result = DataClass.MySqlCommand("update Hot_TravelAgentRegn set Fname='" + SqlText(txtFName.Text) + "',Lname='" + SqlText(txtLName.Text) + "',CentreName='" + SqlText(txtCName.Text) + "',Country='" + SqlText(ddl_Country.SelectedItem.Text) + "',City='" + SqlText(drCity.SelectedItem.Text) + "',Address='" + SqlText(txtAddress.Text) + "',Email='" + SqlText(txtEmail.Text) + "',ContactNo='" + SqlText(txtcontactno.Text) + "' where TagentID='" + SqlText(Session["UserName"].ToString()) + "'");
         switch (Result)
         {

@@ -112,6 +112,7 @@ namespace TravelAgentAccount.Tests
             Assert.Equal(5, first.Length);
             Assert.Single(second);
             Assert.DoesNotContain(second[0], first);
+            Assert.Contains("OpenModal('OwnerLogin.aspx?value=1'", new Browser { Html = browser.Html }.PostBack(grid, "Page$1"));
         }
 
         [Fact]
@@ -158,6 +159,11 @@ namespace TravelAgentAccount.Tests
 
             Assert.Contains("Information successfully updated", html);
             Assert.Equal("Kavya|Delhi|9000000001|T-update@example.com", Db.Scalar("select Fname||'|'||City||'|'||ContactNo||'|'||Email from Hot_TravelAgentRegn where TagentID=@id", "T-update"));
+
+            // The same form posted once the session has ended: the sign-in opens and nothing is saved.
+            Browser expired = new Browser { Html = browser.Html };
+            Assert.Contains("OpenModal('OwnerLogin.aspx?value=1'", expired.PostBack("", "", "txtFName", "Asha", "Btn_Update", "Update"));
+            Assert.Equal("Kavya", Db.Scalar("select Fname from Hot_TravelAgentRegn where TagentID=@id", "T-update"));
 
             string mail = Environment.GetEnvironmentVariable("TRAVELAGENT_MAIL");
             DateTime before = DateTime.UtcNow.AddSeconds(-1);

@@ -17,9 +17,9 @@ namespace TravelAgentAccount.Tests
 
         private readonly HttpClient client = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer(), AllowAutoRedirect = false });
 
-        /// <summary>The last response and its page.</summary>
+        /// <summary>The last response and its page; a test may set the page that a new session posts back.</summary>
         public HttpResponseMessage Response { get; private set; }
-        public string Html { get; private set; }
+        public string Html { get; set; }
 
         public string Get(string path)
         {

@@ -171,12 +171,12 @@ public partial class TravelAgentAccount : System.Web.UI.Page
     {
         PopulateDistrict objBAL = new PopulateDistrict();
         objBAL.CountryName = country;
-        DataSet dsCurrencyFrom = objBAL.AllCity();
+        DataSet dsCity = objBAL.AllCity();
         try
         {
 
             drCity.Items.Clear();
-            drCity.DataSource = dsCurrencyFrom;
+            drCity.DataSource = dsCity;
             drCity.DataBind();
             drCity.Items.Insert(0, new ListItem("--Select--", "--Select--"));
         }
@@ -187,7 +187,7 @@ public partial class TravelAgentAccount : System.Web.UI.Page
         }
         finally
         {
-            dsCurrencyFrom.Dispose();
+            dsCity.Dispose();
         }
     }
 }

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace TravelAgentAccount.Tests
 {
-    /// <summary>The jobs of TravelAgentAccount.aspx, one test each, through the served site.</summary>
+    /// <summary>What TravelAgentAccount.aspx does, one test each, through the served site.</summary>
     public class AccountPageTests
     {
         private static Browser SignedIn(string agent)
